@@ -68,6 +68,8 @@ public class AdsManager : MonoBehaviour
 			adsShown++;
 			AdMob.displayInterstital ();
 			FlurryAnalytics.logEvent("ShowAd", false);
+			if (OnShowAd != null)
+				OnShowAd();
 		}
 		else
 		{

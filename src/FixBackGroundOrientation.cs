@@ -13,9 +13,8 @@ public class FixBackGroundOrientation : MonoBehaviour
 	// Update is called once per frame
 	void Update () 
 	{
-		float width = Menus.instance.transform.GetAsRectTransform().rect.width;
-		// Only width is compared, so a height-only change keeps the old scale.
-		if (lastWidth != width)
+		Rect rect = Menus.instance.transform.GetAsRectTransform().rect;
+		if (lastWidth != rect.width || lastHeight != rect.height)
 		{
 			FixRotation();
 		}
